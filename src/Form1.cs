@@ -46,12 +46,12 @@ namespace TestPDFOutput
             Infragistics.Documents.Report.Section.ISectionHeader header = sec.AddHeader();
             header.Height = 20;
             Infragistics.Documents.Report.Text.IText txt = header.AddText(0, 0);
-            // The hh:mm format is 12-hour with no AM/PM marker, so 14:05 prints as 02:05.
-            txt.AddContent("Trade Blotter\n As Of " + DateTime.Now.ToString("MM/dd/yy hh:mm"));
+            txt.AddContent("Trade Blotter\n As Of " + DateTime.Now.ToString("MM/dd/yy hh:mm tt"));
             txt.Alignment = Infragistics.Documents.Report.TextAlignment.Center;
 
             // Call export function
             ultraGridDocumentExporter1.Export(dgOrders, rep);
+            rep.Publish("TradeBlotter.pdf", Infragistics.Documents.Report.FileFormat.PDF);
 
 
 		}

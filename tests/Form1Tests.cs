@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using UglyToad.PdfPig;
 using Xunit;
 
 namespace TestPDFOutput.Tests
@@ -36,6 +37,15 @@ namespace TestPDFOutput.Tests
 			return folder;
 		}
 
+		// Clicks Export to PDF and gives the text of each page of the report it writes.
+		static string[] Export(Form1 form, string folder)
+		{
+			Show(form, folder);
+			form.Controls.OfType<Button>().Single(b => b.Text == "Export to PDF").PerformClick();
+			using (PdfDocument pdf = PdfDocument.Open(Path.Combine(folder, "TradeBlotter.pdf")))
+				return pdf.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))).ToArray();
+		}
+
 		[Fact]
 		public void ShowsEveryOrderGroupedByOrderType()
 		{
@@ -61,6 +71,46 @@ namespace TestPDFOutput.Tests
 				UltraGrid grid = Show(form, FolderWith(orders));
 
 				Assert.Equal(orders.Rows.Count, grid.Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void ExportToPdfWritesTheHeaderAndTheOrdersAsShown()
+		{
+			using (Form1 form = new Form1())
+			{
+				string text = string.Join(" ", Export(form, AppDomain.CurrentDomain.BaseDirectory));
+
+				Assert.Contains("Trade Blotter", text);
+				Assert.Matches(@"As Of \d\d/\d\d/\d\d \d\d:\d\d (AM|PM)", text);
+				foreach (DataRow order in Orders().Rows)
+				{
+					Assert.Contains((string)order["SecurityCode"], text);
+					Assert.DoesNotContain((string)order["OrderId"], text);
+				}
+				Assert.Contains("12,500", text);
+			}
+		}
+
+		[Fact]
+		public void ExportToPdfNumbersEveryPageButTheFirstAndRepeatsTheCaptions()
+		{
+			DataTable orders = Orders();
+			foreach (DataRow order in orders.Select())
+				for (int copy = 0; copy < 10; copy++)
+					orders.Rows.Add(order.ItemArray);
+			using (Form1 form = new Form1())
+			{
+				string[] pages = Export(form, FolderWith(orders));
+
+				Assert.True(pages.Length > 1);
+				Assert.DoesNotContain("Page", pages[0]);
+				for (int number = 1; number <= pages.Length; number++)
+				{
+					Assert.Contains("VOLUME", pages[number - 1]);
+					if (number > 1)
+						Assert.Contains("Page " + number + " of " + pages.Length, pages[number - 1]);
+				}
 			}
 		}
 	}

@@ -1,5 +1,8 @@
 // Stand-in for the commercial grid and report controls that src/Form1.cs uses: no registry serves them.
 using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using Infragistics.Documents.Report;
 
 namespace Infragistics.Win.UltraWinGrid.DocumentExport
 {
@@ -10,8 +13,33 @@ namespace Infragistics.Win.UltraWinGrid.DocumentExport
 			container.Add(this);
 		}
 
-		public void Export(UltraGrid grid, Infragistics.Documents.Report.Report report)
+		// Writes the grid as its user sees it into the report's last section, on landscape pages: the
+		// visible columns' captions, then the rows in the grid's order under a heading for each group.
+		public void Export(UltraGrid grid, Report report)
 		{
+			ReportSection section = report.Sections.Count == 0 ? (ReportSection)report.AddSection() : report.Sections[report.Sections.Count - 1];
+			UltraGridBand band = grid.DisplayLayout.Bands[0];
+			UltraGridColumn[] columns = band.VisibleOrder().Where(c => !c.Hidden).ToArray();
+			UltraGridColumn[] groups = band.GroupAndSortOrder().Where(c => c.IsGroupByColumn).ToArray();
+			section.Landscape = true;
+			section.Captions = columns.Select(c => c.Header.Caption ?? c.Key).ToArray();
+			section.Widths = columns.Select(c => (double)grid.Columns[c.Key].Width).ToArray();
+
+			object[] previous = null;
+			foreach (DataRowView row in grid.View)
+			{
+				// A new value at one level starts a new group at that level and at each one below it.
+				bool changed = previous == null;
+				for (int level = 0; level < groups.Length; level++)
+				{
+					object value = row[groups[level].Key];
+					changed = changed || !Equals(previous[level], value);
+					if (changed)
+						section.Body.Add(grid.DisplayLayout.Override.GroupByRowDescriptionMask.Replace("[value]", groups[level].Text(value)));
+				}
+				previous = groups.Select(c => row[c.Key]).ToArray();
+				section.Body.Add(columns.Select(c => c.Text(row[c.Key])).ToArray());
+			}
 		}
 	}
 }

@@ -232,6 +232,13 @@ namespace Infragistics.Win.UltraWinGrid
 		public int Width { get; set; }
 		internal SortIndicator SortIndicator { get; set; }
 		internal bool IsGroupByColumn { get; set; }
+
+		// The text that a cell of this column shows: its value under the column's Format.
+		internal string Text(object value)
+		{
+			IFormattable formattable = value as IFormattable;
+			return formattable != null && Format != null ? formattable.ToString(Format, null) : Convert.ToString(value);
+		}
 	}
 
 	public class ColumnHeader
