@@ -2,6 +2,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Documents.Report;
 
 namespace Infragistics.Win.UltraWinGrid.DocumentExport
@@ -19,25 +20,26 @@ namespace Infragistics.Win.UltraWinGrid.DocumentExport
 		{
 			ReportSection section = report.Sections.Count == 0 ? (ReportSection)report.AddSection() : report.Sections[report.Sections.Count - 1];
 			UltraGridBand band = grid.DisplayLayout.Bands[0];
-			UltraGridColumn[] columns = band.VisibleOrder().Where(c => !c.Hidden).ToArray();
+			DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToArray();
+			UltraGridColumn[] columns = shown.Select(c => band.Columns[c.Name]).ToArray();
 			UltraGridColumn[] groups = band.GroupAndSortOrder().Where(c => c.IsGroupByColumn).ToArray();
 			section.Landscape = true;
-			section.Captions = columns.Select(c => c.Header.Caption ?? c.Key).ToArray();
-			section.Widths = columns.Select(c => (double)grid.Columns[c.Key].Width).ToArray();
+			section.Captions = shown.Select(c => c.HeaderText).ToArray();
+			section.Widths = shown.Select(c => (double)c.Width).ToArray();
 
 			object[] previous = null;
 			foreach (DataRowView row in grid.View)
 			{
 				// A new value at one level starts a new group at that level and at each one below it.
+				object[] values = groups.Select(c => row[c.Key]).ToArray();
 				bool changed = previous == null;
 				for (int level = 0; level < groups.Length; level++)
 				{
-					object value = row[groups[level].Key];
-					changed = changed || !Equals(previous[level], value);
+					changed = changed || !Equals(previous[level], values[level]);
 					if (changed)
-						section.Body.Add(grid.DisplayLayout.Override.GroupByRowDescriptionMask.Replace("[value]", groups[level].Text(value)));
+						section.Body.Add(grid.DisplayLayout.Override.GroupByRowDescriptionMask.Replace("[value]", groups[level].Text(values[level])));
 				}
-				previous = groups.Select(c => row[c.Key]).ToArray();
+				previous = values;
 				section.Body.Add(columns.Select(c => c.Text(row[c.Key])).ToArray());
 			}
 		}

@@ -69,14 +69,13 @@ namespace Infragistics.Documents.Report
 			double y = bodyTop;
 			foreach (object row in Body)
 			{
-				double rowHeight = row is string ? Line : 2 * Line;
-				if (y + rowHeight > bodyBottom && pages[pages.Count - 1].Count > 0)
+				if (y + HeightOf(row) > bodyBottom && pages[pages.Count - 1].Count > 0)
 				{
 					pages.Add(new List<object>());
 					y = bodyTop;
 				}
 				pages[pages.Count - 1].Add(row);
-				y += rowHeight;
+				y += HeightOf(row);
 			}
 
 			for (int number = 1; number <= pages.Count; number++)
@@ -93,10 +92,9 @@ namespace Infragistics.Documents.Report
 								new XRect(Margin + text.X, Margin + text.Y + i * Line, content.Width - text.X, Line),
 								text.Alignment == TextAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft);
 
-					y = headerBottom;
 					if (Captions != null)
 					{
-						DrawCells(graphics, Captions, Bold, content, y);
+						DrawCells(graphics, Captions, Bold, content, headerBottom);
 						graphics.DrawLine(XPens.Black, Margin, bodyTop, width - Margin, bodyTop);
 					}
 					y = bodyTop;
@@ -106,7 +104,7 @@ namespace Infragistics.Documents.Report
 							graphics.DrawString(heading, Bold, XBrushes.Black, new XRect(Margin, y, content.Width, Line), XStringFormats.TopLeft);
 						else
 							DrawCells(graphics, (string[])row, Font, content, y);
-						y += row is string ? Line : 2 * Line;
+						y += HeightOf(row);
 					}
 
 					if (PageNumbering.Template != null && !(PageNumbering.SkipFirst && number == 1))
@@ -114,6 +112,12 @@ namespace Infragistics.Documents.Report
 							Font, XBrushes.Black, new XRect(Margin, footTop, content.Width, Line), XStringFormats.TopCenter);
 				}
 			}
+		}
+
+		// A group heading takes one line, a row of cells two.
+		static double HeightOf(object row)
+		{
+			return row is string ? Line : 2 * Line;
 		}
 
 		// A row of cells two lines high: each cell's text wraps within its column and is cut off below.

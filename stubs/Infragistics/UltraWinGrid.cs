@@ -68,7 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
 				// The columns are made in their visible order, since setting DisplayIndex goes wrong under Mono.
 				AutoGenerateColumns = false;
 				Columns.Clear();
-				foreach (UltraGridColumn column in band.VisibleOrder())
+				foreach (UltraGridColumn column in band.Columns.OrderBy(c => c.Header.VisiblePosition))
 				{
 					DataGridViewColumn shown = table.Columns[column.Key].DataType == typeof(bool)
 						? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
@@ -162,11 +162,6 @@ namespace Infragistics.Win.UltraWinGrid
 		internal IEnumerable<UltraGridColumn> GroupAndSortOrder()
 		{
 			return SortedColumns.Where(c => c.IsGroupByColumn).Concat(SortedColumns.Where(c => !c.IsGroupByColumn));
-		}
-
-		internal IEnumerable<UltraGridColumn> VisibleOrder()
-		{
-			return Columns.OrderBy(c => c.Header.VisiblePosition);
 		}
 	}
 
